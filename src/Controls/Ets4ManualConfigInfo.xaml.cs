@@ -1,4 +1,3 @@
-using System.Media;
 using System.Windows;
 
 
